@@ -1,3 +1,7 @@
+using System;
+using System.Configuration;
+using Microsoft.Data.SqlClient;
+
 namespace DataAccessLayer
 {
   public class UserAdminSqlServer : IDAL.IUserAdmin
@@ -9,7 +13,12 @@ namespace DataAccessLayer
       // Each credential type supplies the whole where condition, e.g. "Card ='123'".
       commandText += credentials.CredentialUser();
 
-      return 0;
+      using (SqlConnection connection = new SqlConnection(ConfigurationManager.AppSettings["ConnectionString"]))
+      using (SqlCommand command = new SqlCommand(commandText, connection))
+      {
+        connection.Open();
+        return Convert.ToInt32(command.ExecuteScalar());
+      }
     }
   }
 }
