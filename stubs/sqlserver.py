@@ -42,7 +42,7 @@ class Handler(socketserver.StreamRequestHandler):
           reply += b'\xD1' + b''.join(b'\xFF\xFF' if v is None else struct.pack('<H', len(utf16(v))) + utf16(v) for v in row)
         reply += done(len(rows))
       for start in range(0, len(reply), 4000):
-        last = start + 4000 >= len(reply)
-        self.wfile.write(struct.pack('>BBHHBB', 4, last, len(reply[start:start + 4000]) + 8, 0, 1, 0) + reply[start:start + 4000])
+        chunk = reply[start:start + 4000]
+        self.wfile.write(struct.pack('>BBHHBB', 4, start + 4000 >= len(reply), len(chunk) + 8, 0, 1, 0) + chunk)
 
 socketserver.ThreadingTCPServer(('localhost', 1433), Handler).serve_forever()
