@@ -4,8 +4,8 @@
 import socketserver, sqlite3, struct, sys
 
 db = sqlite3.connect(':memory:', check_same_thread=False)
-for name in sys.argv[1:]:
-  db.executescript(open(name).read())
+for script in sys.argv[1:]:
+  db.executescript(open(script).read())
 
 def utf16(value):
   return str(value).encode('utf-16le')
