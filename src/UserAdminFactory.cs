@@ -16,8 +16,7 @@ namespace DataAccessLayer
       string fullTypeName = AssemblyName + ".UserAdmin" + db;
 
       // CreateInstance returns null for an unknown type name, so callers receive null.
-      IDAL.IUserAdmin userAdminAccess = (IDAL.IUserAdmin)Assembly.Load(AssemblyName).CreateInstance(fullTypeName);
-      return userAdminAccess;
+      return (IDAL.IUserAdmin)Assembly.Load(AssemblyName).CreateInstance(fullTypeName);
     }
   }
 }
